@@ -482,6 +482,7 @@ namespace FolderEditor
 
             toolBarToolStripMenuItem.Checked = Settings.Default.bToolBarVisible;
             statusBarToolStripMenuItem.Checked = Settings.Default.bStatusBarVisible;
+            Shown += MainForm_Shown;
 
             ChangeFolderToolStripMenuItem.Image = imageList.Images[48];
             LoadFolderToolStripMenuItem.Image = imageList.Images[10];
@@ -939,11 +940,22 @@ namespace FolderEditor
         private void toolBarToolStripMenuItem_Click(System.Object sender, System.EventArgs e)
         {
             toolStrip1.Visible = toolBarToolStripMenuItem.Checked;
+            // Mono の ToolStripPanel は高さを1行分しか取らないので、ツールバーの行の分を確保する
+            toolStripContainer1.TopToolStripPanel.MinimumSize = new Size(0, toolBarToolStripMenuItem.Checked ? toolStrip1.Bottom : 0);
+        }
+
+        // Mono の ToolStripPanel は最初の配置でツールバーをメニューに重ねるので、表示し直して並べ直す
+        private void MainForm_Shown(object sender, EventArgs e)
+        {
+            toolStrip1.Visible = false;
+            toolBarToolStripMenuItem_Click(sender, e);
         }
 
         private void statusBarToolStripMenuItem_Click(System.Object sender, System.EventArgs e)
         {
             toolStripContainer1.BottomToolStripPanelVisible = statusBarToolStripMenuItem.Checked;
+            // BottomToolStripPanelVisible には変更イベントが無く、バインドでは設定に戻らないので、ここで保存する
+            Settings.Default.bStatusBarVisible = statusBarToolStripMenuItem.Checked;
         }
 
         private void ShowFilesStripButton_Click(System.Object sender, System.EventArgs e)

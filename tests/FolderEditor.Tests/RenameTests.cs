@@ -1,0 +1,115 @@
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace FolderEditor.Tests
+{
+    public class RenameTests
+    {
+        /// <summary>Answers the next ResultForm: unchecks these items, then presses OK.</summary>
+        static void PressOk(Driver app, params int[] unchecked_)
+        {
+            app.OnDialog(dialog =>
+            {
+                CheckedListBox list = Driver.Find<CheckedListBox>(dialog, "lstResult");
+                foreach (int index in unchecked_)
+                {
+                    list.SetItemChecked(index, false);
+                }
+                Driver.Click(Driver.Find(dialog, "btnOK"));
+            });
+        }
+
+        [Fact]
+        public void J5_SavingRenamesTheCheckedNamesAndReadsTheFolderAgain()
+        {
+            string dir = Driver.Folder("a.txt", "b.txt", "c.txt", "d/");
+            using (Driver app = new Driver())
+            {
+                app.List(dir);
+                app.Editor.Text = "A.txt\nb.txt\nc2.txt\ne";
+                string[] shown = null;
+                app.OnDialog(dialog =>
+                {
+                    CheckedListBox list = Driver.Find<CheckedListBox>(dialog, "lstResult");
+                    shown = list.Items.Cast<string>().ToArray();
+                    list.SetItemChecked(1, false);
+                    Driver.Click(Driver.Find(dialog, "btnOK"));
+                });
+                app.Click("SaveFileNamesToolStripMenuItem");
+
+                Assert.Equal(new[] { "a.txt → A.txt", "c.txt → c2.txt", "d → e" }, shown);
+                Assert.Equal("A.txt b.txt c.txt e", Driver.Names(dir));
+                Assert.Equal("A.txt\nb.txt\nc.txt\ne", app.Editor.Text);
+                Assert.True(app.Get<ToolStripButton>("UndoRenameStripButton").Enabled);
+            }
+        }
+
+        [Fact]
+        public void J5_CancelRenamesNothing()
+        {
+            string dir = Driver.Folder("a.txt");
+            using (Driver app = new Driver())
+            {
+                app.List(dir);
+                app.Editor.Text = "b.txt";
+                app.OnDialog(dialog => Driver.Click(Driver.Find(dialog, "btnCancel")));
+                app.Click("DoRenameStripButton");
+
+                Assert.Equal("a.txt", Driver.Names(dir));
+                Assert.False(app.Get<ToolStripButton>("UndoRenameStripButton").Enabled);
+            }
+        }
+
+        [Fact]
+        public void J5_ATargetThatExistsStopsTheBatchAndKeepsWhatWasDoneForUndo()
+        {
+            string dir = Driver.Folder("a.txt", "b.txt", "c.txt");
+            using (Driver app = new Driver())
+            {
+                app.List(dir);
+                app.Editor.Text = "a2.txt\nc.txt\nc.txt";
+                PressOk(app);
+                app.Click("DoRenameStripButton");
+
+                Assert.Contains("既に存在するファイル", Assert.Single(app.Messages));
+                Assert.Equal("a2.txt b.txt c.txt", Driver.Names(dir));
+
+                PressOk(app);
+                app.Click("UndoRenameStripButton");
+                Assert.Equal("a.txt b.txt c.txt", Driver.Names(dir));
+            }
+        }
+
+        [Fact]
+        public void J6_UndoAndRedoOfARenameBatch()
+        {
+            string dir = Driver.Folder("a.txt", "b/");
+            using (Driver app = new Driver())
+            {
+                ToolStripButton undo = app.Get<ToolStripButton>("UndoRenameStripButton");
+                ToolStripButton redo = app.Get<ToolStripButton>("RedoRenameStripButton");
+                app.List(dir);
+                app.Editor.Text = "x.txt\ny";
+                PressOk(app);
+                app.Click("DoRenameStripButton");
+                Assert.Equal("x.txt y", Driver.Names(dir));
+
+                PressOk(app);
+                app.Click("UndoRenameStripButton");
+                Assert.Equal("a.txt b", Driver.Names(dir));
+                Assert.False(undo.Enabled);
+                Assert.True(redo.Enabled);
+
+                PressOk(app);
+                app.Click("RedoRenameStripButton");
+                Assert.Equal("x.txt y", Driver.Names(dir));
+                Assert.True(undo.Enabled);
+                Assert.False(redo.Enabled);
+
+                app.List(Driver.Folder("z"));
+                Assert.False(undo.Enabled);
+            }
+        }
+    }
+}
