@@ -908,7 +908,15 @@ namespace FolderEditor
         public void ViewHelpToolStripMenuItem_Click(Object sender, EventArgs e)
         {
             // このソフトに関するヘルプ・ドキュメントを開く
-            Process.Start("FolderEditor.html");
+            try
+            {
+                Process.Start("FolderEditor.html");
+            }
+            catch (System.ComponentModel.Win32Exception)
+            {
+                // Mono は関連付けで開けないので、xdg-open で開く
+                Process.Start("xdg-open", "FolderEditor.html");
+            }
         }
 
         public void AboutThisToolStripMenuItem_Click(Object sender, EventArgs e)

@@ -60,7 +60,13 @@ namespace FolderEditor
         /// </summary>
         public static void RebackHistories(StringCollection histories, ComboBox combo)
         {
+            // Mono は、押したときに項目が空だったコンボボックスの一覧を開かないので、ここで開く
+            bool bWasEmpty = combo.Items.Count == 0;
             ResetHistories(histories, combo);
+            if (bWasEmpty && combo.Items.Count > 0)
+            {
+                combo.DroppedDown = true;
+            }
         }
 
         /// <summary>

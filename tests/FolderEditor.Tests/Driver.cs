@@ -20,11 +20,11 @@ namespace FolderEditor.Tests
         readonly Timer timer = new Timer { Interval = 50 };
         Action<Form> answer;
 
-        public Driver(bool resetSettings = true)
+        public Driver(bool firstStart = true)
         {
-            if (resetSettings)
+            if (firstStart)
             {
-                Settings.Default.Reset();
+                FirstStart();
             }
             Form = new MainForm();
             Form.Show();
@@ -50,6 +50,20 @@ namespace FolderEditor.Tests
                 }
             };
             timer.Start();
+        }
+
+        /// <summary>No settings saved yet (Mono keeps them in company/assembly_evidence/user.config).</summary>
+        public static void FirstStart()
+        {
+            string local = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
+            foreach (string file in Directory.GetFiles(local, "user.config", SearchOption.AllDirectories))
+            {
+                if (Path.GetFileName(Path.GetDirectoryName(file)).StartsWith("FolderEditor.Tests_"))
+                {
+                    File.Delete(file);
+                }
+            }
+            Settings.Default.Reload();
         }
 
         public T Get<T>(string name)

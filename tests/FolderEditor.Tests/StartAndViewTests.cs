@@ -12,7 +12,7 @@ namespace FolderEditor.Tests
         [Fact]
         public void J1_SavedWindowSizePathAndHistoryComeBackAtStart()
         {
-            Settings.Default.Reset();
+            Driver.FirstStart();
             Settings.Default.mainFormWidth = 700;
             Settings.Default.mainFormHeight = 500;
             Settings.Default.crrPath = "/tmp/saved";
@@ -66,7 +66,7 @@ namespace FolderEditor.Tests
         }
 
         [Fact]
-        public void J10_ClosingTheWindowSavesItsSize()
+        public void J10_ClosingTheWindowSavesItsSizeAndTheOtherSettingsComeBack()
         {
             using (Driver app = new Driver())
             {
@@ -76,6 +76,8 @@ namespace FolderEditor.Tests
             Settings.Default.Reload();
             Assert.Equal(640, Settings.Default.mainFormWidth);
             Assert.Equal(480, Settings.Default.mainFormHeight);
+            Assert.Equal("*", Settings.Default.viewFilter);
+            Assert.Equal(20, Settings.Default.maxPathHistories);
         }
     }
 }
