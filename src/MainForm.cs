@@ -590,6 +590,11 @@ namespace FolderEditor
                 cancelHighlightText();
                 return;
             }
+            // 入力途中の正規表現は解析できないことがあるので、強調しない（検索するときにメッセージを出す）
+            if (sro.bRegex && !Utilities.IsRegexable(word))
+            {
+                return;
+            }
 
             RegexHighlighter hi = new RegexHighlighter();
             // Keywords holds one pattern. Without the regex option the word is escaped. The

@@ -130,7 +130,6 @@ namespace FolderEditor.Tests
             {
                 SearchForm search = Open(app, "a.txt");
                 Driver.Find<CheckBox>(search, "cbxRegex").Checked = true;
-                search.cmbSearch.Text = "a";
                 search.cmbSearch.Text = "a(";
                 Driver.Click(Driver.Find(search, "btnSearch"));
 
