@@ -55,7 +55,7 @@ namespace Sgry.Azuki.Windows
         {
             int begin, end;
             GetSelection(out begin, out end);
-            if (begin == end && end < TextLength)
+            if (begin == end && end < Text.Length)
             {
                 end++;
             }
