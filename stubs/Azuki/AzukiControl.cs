@@ -65,6 +65,19 @@ namespace Sgry.Azuki.Windows
             }
         }
 
+        /// <summary>Puts the clipboard's plain text in place of the selection, as one step.</summary>
+        public new void Paste()
+        {
+            string text = Clipboard.GetText();
+            if (text.Length == 0)
+            {
+                return;
+            }
+            int begin, end;
+            GetSelection(out begin, out end);
+            Replace(begin, end, text);
+        }
+
         internal void Replace(int begin, int end, string text)
         {
             string all = Text;
@@ -120,18 +133,39 @@ namespace Sgry.Azuki.Windows
 
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            // Keys pressed in the editor use this control's history, never the RichTextBox's.
+            // Keys pressed in the editor use this control's history and paste, never the RichTextBox's.
+            return EditKey(keyData) || base.ProcessCmdKey(ref msg, keyData);
+        }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            // A key that was not pre-processed comes here before the RichTextBox handles it.
+            e.Handled = EditKey(e.KeyData);
+            if (!e.Handled)
+            {
+                base.OnKeyDown(e);
+            }
+        }
+
+        bool EditKey(Keys keyData)
+        {
             if (keyData == (Keys.Control | Keys.Z))
             {
                 Undo();
-                return true;
             }
-            if (keyData == (Keys.Control | Keys.Y))
+            else if (keyData == (Keys.Control | Keys.Y))
             {
                 Redo();
-                return true;
             }
-            return base.ProcessCmdKey(ref msg, keyData);
+            else if (keyData == (Keys.Control | Keys.V))
+            {
+                Paste();
+            }
+            else
+            {
+                return false;
+            }
+            return true;
         }
 
         protected override void OnTextChanged(EventArgs e)

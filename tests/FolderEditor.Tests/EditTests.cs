@@ -26,6 +26,14 @@ namespace FolderEditor.Tests
                 app.Click("RedoToolStripMenuItem");
                 app.Click("RedoToolStripMenuItem");
                 Assert.Equal("a12.txt\nb.txt", app.Editor.Text);
+
+                app.Editor.SetSelection(0, 7);
+                app.Click("CutToolStripMenuItem");
+                app.Editor.SetSelection(8, 8);
+                app.Click("PasteToolStripMenuItem");
+                Assert.Equal("\nb.txta12.txt", app.Editor.Text);
+                app.Click("UndoToolStripMenuItem");
+                Assert.Equal("\nb.txt", app.Editor.Text);
             }
         }
 
