@@ -73,9 +73,7 @@ namespace Sgry.Azuki.Windows
             {
                 return;
             }
-            int begin, end;
-            GetSelection(out begin, out end);
-            Replace(begin, end, text);
+            document.Replace(text);
         }
 
         internal void Replace(int begin, int end, string text)
