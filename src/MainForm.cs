@@ -254,8 +254,8 @@ namespace FolderEditor
                 }
                 redoRenameHistory.Add(curHistory);
                 RedoRenameStripButton.Enabled = true;
-                // The state must be reset here, because this method is the only place that turns
-                // an undo or redo back into normal mode.
+                // The state goes back to normal mode here; the undo and redo buttons also reset it
+                // when their dialog closes without renaming.
                 renameWorkState = RenameWork.nothing;
             }
             else if (renameWorkState == RenameWork.redoing)
@@ -273,6 +273,7 @@ namespace FolderEditor
             else if (curHistory.files.Count > 0)
             {
                 redoRenameHistory.Clear();
+                RedoRenameStripButton.Enabled = false;
 
                 undoRenameHistory.Add(curHistory);
                 UndoRenameStripButton.Enabled = true;
@@ -1009,11 +1010,12 @@ namespace FolderEditor
             //ファイル名を変更
             renameWorkState = RenameWork.undoing;
             {
-                // The state stays set to undoing until renameFiles runs. If the dialog closes
-                // without renaming, the next rename is still handled as an undo.
+                // The state stays set to undoing while the dialog is open. If the dialog closes
+                // without renaming, it is reset here, so the next rename is a normal one.
                 ResultForm frmResults = new ResultForm(this, oldNames, newNames.ToArray());
                 frmResults.ShowDialog(this);
             }
+            renameWorkState = RenameWork.nothing;
         }
 
         private void RedoRenameStripButton_Click(System.Object sender, System.EventArgs e)
@@ -1041,6 +1043,7 @@ namespace FolderEditor
                 ResultForm frmResults = new ResultForm(this, oldNames, newNames.ToArray());
                 frmResults.ShowDialog(this);
             }
+            renameWorkState = RenameWork.nothing;
 
         }
     }

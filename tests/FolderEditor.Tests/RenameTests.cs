@@ -111,5 +111,38 @@ namespace FolderEditor.Tests
                 Assert.False(undo.Enabled);
             }
         }
+
+        [Fact]
+        public void J6_ACancelledUndoOrRedoLeavesTheNextRenameANormalOne()
+        {
+            string dir = Driver.Folder("a.txt");
+            using (Driver app = new Driver())
+            {
+                ToolStripButton redo = app.Get<ToolStripButton>("RedoRenameStripButton");
+                app.List(dir);
+                app.Editor.Text = "b.txt";
+                PressOk(app);
+                app.Click("DoRenameStripButton");
+
+                app.OnDialog(dialog => Driver.Click(Driver.Find(dialog, "btnCancel")));
+                app.Click("UndoRenameStripButton");
+                app.Editor.Text = "c.txt";
+                PressOk(app);
+                app.Click("DoRenameStripButton");
+                PressOk(app);
+                app.Click("UndoRenameStripButton");
+                Assert.Equal("b.txt", Driver.Names(dir));
+
+                app.OnDialog(dialog => Driver.Click(Driver.Find(dialog, "btnCancel")));
+                app.Click("RedoRenameStripButton");
+                app.Editor.Text = "d.txt";
+                PressOk(app);
+                app.Click("DoRenameStripButton");
+                Assert.False(redo.Enabled);
+                PressOk(app);
+                app.Click("UndoRenameStripButton");
+                Assert.Equal("b.txt", Driver.Names(dir));
+            }
+        }
     }
 }
