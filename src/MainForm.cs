@@ -607,9 +607,9 @@ namespace FolderEditor
             }
             if (sro.bWord)
             {
-                // Unlike searchReplaceImpl, the word is not wrapped in (?:...), so a pattern with
-                // "|" applies the lookarounds only to its outer alternatives.
-                word = @"(?<!\w)" + word + @"(?!\w)";
+                // As in searchReplaceImpl, the word is wrapped in (?:...), so a pattern with "|"
+                // applies the lookarounds to all its alternatives.
+                word = @"(?<!\w)(?:" + word + @")(?!\w)";
             }
             Keywords[0] = word;
             RegexOptions options = RegexOptions.Multiline | RegexOptions.Compiled | (sro.bCapital ? RegexOptions.None : RegexOptions.IgnoreCase);
@@ -745,16 +745,21 @@ namespace FolderEditor
                 strAll = txtFiles.Text.Substring(begin, end - begin);
             }
 
-            String replaced;
+            // 検索と同じく、大文字小文字と単語のみの指定に従う
+            String search = sro.fromSearch;
+            String toReplace = sro.toReplace;
+            //正規表現ではない場合は、Escape を掛け、置換文字列の $ もそのまま置く
             if (!sro.bRegex)
             {
-                replaced = strAll.Replace(sro.fromSearch, sro.toReplace);
+                search = Regex.Escape(search);
+                toReplace = toReplace.Replace("$", "$$");
             }
-            else
+            if (sro.bWord)
             {
-                Regex regex = new Regex(sro.fromSearch, ro);
-                replaced = regex.Replace(strAll, sro.toReplace);
+                search = @"(?<!\w)(?:" + search + @")(?!\w)";
             }
+            Regex regex = new Regex(search, ro);
+            String replaced = regex.Replace(strAll, toReplace);
             // 選択範囲の置換
             if (sro.bSelectedOnly)
             {
@@ -799,8 +804,9 @@ namespace FolderEditor
                 }
 
                 // The regex is applied again only to the matched text, so that group references in
-                // toReplace are expanded the same way as in Regex.Replace.
-                string replaced = regex.Replace(doc.Text.Substring(nextRes.Begin, nextRes.End - nextRes.Begin), sro.toReplace);
+                // toReplace are expanded the same way as in Regex.Replace. Without the regex option,
+                // toReplace is put as it is, $ included, as replaceAll does.
+                string replaced = regex.Replace(doc.Text.Substring(nextRes.Begin, nextRes.End - nextRes.Begin), sro.bRegex ? sro.toReplace : sro.toReplace.Replace("$", "$$"));
 
                 //置換処理
                 txtFiles.SetSelection(nextRes.Begin, nextRes.End);

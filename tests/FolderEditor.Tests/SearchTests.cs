@@ -63,14 +63,14 @@ namespace FolderEditor.Tests
             using (Driver app = new Driver())
             {
                 SearchForm search = Open(app, "a.txt", "b.txt");
-                Driver.Find<ComboBox>(search, "cmbReplace").Text = "md";
+                Driver.Find<ComboBox>(search, "cmbReplace").Text = "$0";
                 search.cmbSearch.Text = "txt";
                 Driver.Click(Driver.Find(search, "btnReplace"));
 
-                Assert.Equal("a.md\nb.txt", app.Editor.Text);
+                Assert.Equal("a.$0\nb.txt", app.Editor.Text);
                 Assert.Equal("7-10", Selection(app));
                 Assert.Equal("txt", Settings.Default.Replace_recentSearch[0]);
-                Assert.Equal("md", Settings.Default.Replace_recentReplace[0]);
+                Assert.Equal("$0", Settings.Default.Replace_recentReplace[0]);
 
                 Type(search, (char)0x1A);
                 Assert.Equal("a.txt\nb.txt", app.Editor.Text);
@@ -89,6 +89,21 @@ namespace FolderEditor.Tests
                 Driver.Click(Driver.Find(search, "btnReplaceAll"));
 
                 Assert.Equal("a.md\nb.md\nc.log", app.Editor.Text);
+            }
+        }
+
+        [Fact]
+        public void J7_ReplaceAllWithoutARegexFollowsTheCaseAndWholeWordOptions()
+        {
+            using (Driver app = new Driver())
+            {
+                SearchForm search = Open(app, "a.txt", "B.TXT", "txtx");
+                Driver.Find<ComboBox>(search, "cmbReplace").Text = "$0";
+                search.cmbSearch.Text = "txt";
+                Driver.Find<CheckBox>(search, "cbxWord").Checked = true;
+                Driver.Click(Driver.Find(search, "btnReplaceAll"));
+
+                Assert.Equal("a.$0\nB.$0\ntxtx", app.Editor.Text);
             }
         }
 
