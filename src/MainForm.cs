@@ -121,7 +121,7 @@ namespace FolderEditor
                     RedoRenameStripButton.Enabled = false;
                 }
             }
-            catch (System.ArgumentException ex)
+            catch (System.ArgumentException)
             {
                 MessageBox.Show(this, "フィルタ:『" + cmbFilter.Text + "』は正しい正規表現ではありません", "ファイルの一覧取得", MessageBoxButtons.OK);
                 return;
@@ -454,7 +454,7 @@ namespace FolderEditor
         private void MyInitializeComponent()
         {
             //アイコンを設定
-            btnListFiles.Image = (Image)getListFilesIcon();
+            btnListFiles.Image = getListFilesIcon();
 
             // 保存したフィルター文字列をまず読みこむ
             cmbFilter.Items.Add(Settings.Default.viewFilterDefault);
@@ -581,7 +581,7 @@ namespace FolderEditor
         {
             string[] FolderTaboos;
             FolderTaboos = new string[] { @"[\\\/\:\*\?\""<>\|\t]" };
-            ((KeywordHighlighter)hi).SetKeywords(FolderTaboos, CharClass.Keyword2);
+            hi.SetKeywords(FolderTaboos, CharClass.Keyword2);
         }
 
         public void highlightText(string word, SearchReplaceOptions sro)
@@ -1004,7 +1004,7 @@ namespace FolderEditor
             }
 
             //リスト更新
-            RenameRecipe oldHistory = (RenameRecipe)undoRenameHistory[undoRenameHistory.Count - 1];
+            RenameRecipe oldHistory = undoRenameHistory[undoRenameHistory.Count - 1];
             List<String> oldNames = new List<String>();
             List<String> newNames = new List<String>();
             foreach (string[] diff in oldHistory.files)
@@ -1033,7 +1033,7 @@ namespace FolderEditor
             }
 
             //リスト更新
-            RenameRecipe oldHistory = (RenameRecipe)redoRenameHistory[redoRenameHistory.Count - 1];
+            RenameRecipe oldHistory = redoRenameHistory[redoRenameHistory.Count - 1];
             List<String> oldNames = new List<String>();
             List<String> newNames = new List<String>();
             // Redo replays the recorded pairs in their first direction, old name to new name.
