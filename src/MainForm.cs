@@ -548,9 +548,7 @@ namespace FolderEditor
 
             // The icon is copied into a new Bitmap so that it does not depend on the temporary
             // ImageList.
-            Bitmap bp01 = new Bitmap(imageList.Images[10]);
-
-            return bp01;
+            return new Bitmap(imageList.Images[10]);
         }
 
         #region "正規表現強調"
@@ -598,9 +596,8 @@ namespace FolderEditor
             }
 
             RegexHighlighter hi = new RegexHighlighter();
-            // Keywords holds one pattern. Without the regex option the word is escaped. The
+            // Without the regex option the word is escaped. The
             // whole-word form uses lookarounds, so "ab" does not match inside "xaby".
-            string[] Keywords = new string[1];
             if (!sro.bRegex)
             {
                 word = Regex.Escape(word);
@@ -611,10 +608,9 @@ namespace FolderEditor
                 // applies the lookarounds to all its alternatives.
                 word = @"(?<!\w)(?:" + word + @")(?!\w)";
             }
-            Keywords[0] = word;
             RegexOptions options = RegexOptions.Multiline | RegexOptions.Compiled | (sro.bCapital ? RegexOptions.None : RegexOptions.IgnoreCase);
 
-            hi.SetKeywords(new Regex(Keywords[0], options), CharClass.Keyword);
+            hi.SetKeywords(new Regex(word, options), CharClass.Keyword);
 
             // Forbidden name characters are added to the same highlighter, so they stay marked
             // while a search is highlighted.
