@@ -198,26 +198,26 @@ namespace FolderEditor
                 // decides whether diffs[index] is renamed. Each entry is {old name, new name},
                 // both relative to path.
                 int index = 0;
-                foreach (string[] lineString in diffs)
+                foreach (string[] pair in diffs)
                 {
-                    diff = lineString;
+                    diff = pair;
                     if (control.GetItemChecked(index))
                     {
-                        string str1 = path + lineString[0];
-                        String str2 = path + lineString[1];
+                        string oldPath = path + pair[0];
+                        String newPath = path + pair[1];
                         // An entry that is neither a file nor a folder, for example one removed
                         // since the list was read, is skipped but still recorded in the batch.
-                        if (File.Exists(str1))
+                        if (File.Exists(oldPath))
                         {
-                            moveFile(str1, str2);
+                            moveFile(oldPath, newPath);
                         }
-                        if (Directory.Exists(str1))
+                        if (Directory.Exists(oldPath))
                         {
-                            moveDirectory(str1, str2);
+                            moveDirectory(oldPath, newPath);
                         }
                         // A pair is only recorded after its move returns, so when a later pair
                         // throws, the batch saved for undo holds just the pairs already applied.
-                        curHistory.files.Add((string[])lineString.Clone());
+                        curHistory.files.Add((string[])pair.Clone());
                     }
                     index++;
                 }
@@ -437,9 +437,9 @@ namespace FolderEditor
 
         private void Form_DragDrop(object sender, DragEventArgs e)
         {
-            string[] s = (string[])e.Data.GetData(DataFormats.FileDrop);
+            string[] droppedPaths = (string[])e.Data.GetData(DataFormats.FileDrop);
             // Only the first dropped item is used, and it is treated as the folder path.
-            cmbPath.Text = s[0];
+            cmbPath.Text = droppedPaths[0];
             btnChangeFolder_Click(sender, e);
         }
 
