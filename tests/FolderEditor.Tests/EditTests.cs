@@ -6,7 +6,7 @@ namespace FolderEditor.Tests
     public class EditTests
     {
         [Fact]
-        public void J4_EditsAreUndoneAndRedoneThroughTheEditMenu()
+        public void EditsAreUndoneAndRedoneThroughTheEditMenu()
         {
             string dir = Driver.Folder("a.txt", "b.txt");
             using (Driver app = new Driver())
@@ -38,7 +38,7 @@ namespace FolderEditor.Tests
         }
 
         [Fact]
-        public void J4_ALineCountThatDiffersTurnsTheTextRedUntilItMatchesAgain()
+        public void ALineCountThatDiffersTurnsTheTextRedUntilItMatchesAgain()
         {
             string dir = Driver.Folder("a.txt", "b.txt", "c.txt");
             using (Driver app = new Driver())
@@ -58,7 +58,7 @@ namespace FolderEditor.Tests
         }
 
         [Fact]
-        public void J4_ACharacterNotAllowedInANameIsColoured()
+        public void ACharacterNotAllowedInANameIsColoured()
         {
             string dir = Driver.Folder("a.txt");
             using (Driver app = new Driver())

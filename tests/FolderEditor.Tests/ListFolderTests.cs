@@ -9,7 +9,7 @@ namespace FolderEditor.Tests
     public class ListFolderTests
     {
         [Fact]
-        public void J2_ListsTheNamesSortedWithTheCountsAndKeepsThePathInTheHistory()
+        public void ListsTheNamesSortedWithTheCountsAndKeepsThePathInTheHistory()
         {
             string dir = Driver.Folder("b.log", "sub/", "a.txt");
             using (Driver app = new Driver())
@@ -24,7 +24,7 @@ namespace FolderEditor.Tests
         }
 
         [Fact]
-        public void J2_FiltersByWildcardOrRegexAndByKind()
+        public void FiltersByWildcardOrRegexAndByKind()
         {
             string dir = Driver.Folder("a.txt", "b.log", "c.txt", "d.txt/");
             using (Driver app = new Driver())
@@ -43,7 +43,7 @@ namespace FolderEditor.Tests
         }
 
         [Fact]
-        public void J2_AMissingFolderOrABadRegexGivesAMessageAndListsNothing()
+        public void AMissingFolderOrABadRegexGivesAMessageAndListsNothing()
         {
             string dir = Driver.Folder("a.txt");
             using (Driver app = new Driver())
@@ -63,7 +63,7 @@ namespace FolderEditor.Tests
         }
 
         [Fact]
-        public void J3_DroppingAFolderOnTheWindowListsIt()
+        public void DroppingAFolderOnTheWindowListsIt()
         {
             string dir = Driver.Folder("x.txt", "y/");
             using (Driver app = new Driver())

@@ -21,7 +21,7 @@ namespace FolderEditor.Tests
         }
 
         [Fact]
-        public void J5_SavingRenamesTheCheckedNamesAndReadsTheFolderAgain()
+        public void SavingRenamesTheCheckedNamesAndReadsTheFolderAgain()
         {
             string dir = Driver.Folder("a.txt", "b.txt", "c.txt", "d/");
             using (Driver app = new Driver())
@@ -46,7 +46,7 @@ namespace FolderEditor.Tests
         }
 
         [Fact]
-        public void J5_CancelRenamesNothing()
+        public void CancelRenamesNothing()
         {
             string dir = Driver.Folder("a.txt");
             using (Driver app = new Driver())
@@ -62,7 +62,7 @@ namespace FolderEditor.Tests
         }
 
         [Fact]
-        public void J5_ATargetThatExistsStopsTheBatchAndKeepsWhatWasDoneForUndo()
+        public void ATargetThatExistsStopsTheBatchAndKeepsWhatWasDoneForUndo()
         {
             string dir = Driver.Folder("a.txt", "b.txt", "c.txt");
             using (Driver app = new Driver())
@@ -82,7 +82,7 @@ namespace FolderEditor.Tests
         }
 
         [Fact]
-        public void J6_UndoAndRedoOfARenameBatch()
+        public void UndoAndRedoOfARenameBatch()
         {
             string dir = Driver.Folder("a.txt", "b/");
             using (Driver app = new Driver())
@@ -113,7 +113,7 @@ namespace FolderEditor.Tests
         }
 
         [Fact]
-        public void J6_ACancelledUndoOrRedoLeavesTheNextRenameANormalOne()
+        public void ACancelledUndoOrRedoLeavesTheNextRenameANormalOne()
         {
             string dir = Driver.Folder("a.txt");
             using (Driver app = new Driver())

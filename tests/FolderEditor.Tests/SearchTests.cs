@@ -32,7 +32,7 @@ namespace FolderEditor.Tests
         }
 
         [Fact]
-        public void J7_TypingSearchesAndNextAndPreviousMoveToTheHits()
+        public void TypingSearchesAndNextAndPreviousMoveToTheHits()
         {
             using (Driver app = new Driver())
             {
@@ -58,7 +58,7 @@ namespace FolderEditor.Tests
         }
 
         [Fact]
-        public void J7_ReplaceChangesTheNextHitAndKeepsBothHistories()
+        public void ReplaceChangesTheNextHitAndKeepsBothHistories()
         {
             using (Driver app = new Driver())
             {
@@ -78,7 +78,7 @@ namespace FolderEditor.Tests
         }
 
         [Fact]
-        public void J7_ReplaceAllWithARegexExpandsGroups()
+        public void ReplaceAllWithARegexExpandsGroups()
         {
             using (Driver app = new Driver())
             {
@@ -93,7 +93,7 @@ namespace FolderEditor.Tests
         }
 
         [Fact]
-        public void J7_ReplaceAllWithoutARegexFollowsTheCaseAndWholeWordOptions()
+        public void ReplaceAllWithoutARegexFollowsTheCaseAndWholeWordOptions()
         {
             using (Driver app = new Driver())
             {
@@ -108,7 +108,7 @@ namespace FolderEditor.Tests
         }
 
         [Fact]
-        public void J7_WholeWordSkipsAHitInsideAWord()
+        public void WholeWordSkipsAHitInsideAWord()
         {
             using (Driver app = new Driver())
             {
@@ -122,7 +122,7 @@ namespace FolderEditor.Tests
         }
 
         [Fact]
-        public void J7_SelectionOnlyReplacesInsideTheSelection()
+        public void SelectionOnlyReplacesInsideTheSelection()
         {
             using (Driver app = new Driver())
             {
@@ -139,7 +139,7 @@ namespace FolderEditor.Tests
         }
 
         [Fact]
-        public void J7_ABadRegexGivesAMessage()
+        public void ABadRegexGivesAMessage()
         {
             using (Driver app = new Driver())
             {

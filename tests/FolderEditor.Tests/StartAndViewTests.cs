@@ -10,7 +10,7 @@ namespace FolderEditor.Tests
     public class StartAndViewTests
     {
         [Fact]
-        public void J1_SavedWindowSizePathAndHistoryComeBackAtStart()
+        public void SavedWindowSizePathAndHistoryComeBackAtStart()
         {
             Driver.FirstStart();
             Settings.Default.mainFormWidth = 700;
@@ -30,7 +30,7 @@ namespace FolderEditor.Tests
         }
 
         [Fact]
-        public void J8_ViewMenuHidesAndShowsTheBarsAndTheSettingsFollow()
+        public void ViewMenuHidesAndShowsTheBarsAndTheSettingsFollow()
         {
             using (Driver app = new Driver())
             {
@@ -54,7 +54,7 @@ namespace FolderEditor.Tests
         }
 
         [Fact]
-        public void J9_AboutShowsTheCopyrightAndTheHelpPageStandsBesideTheProgram()
+        public void AboutShowsTheCopyrightAndTheHelpPageStandsBesideTheProgram()
         {
             using (Driver app = new Driver())
             {
@@ -66,7 +66,7 @@ namespace FolderEditor.Tests
         }
 
         [Fact]
-        public void J10_ClosingTheWindowSavesItsSizeAndTheOtherSettingsComeBack()
+        public void ClosingTheWindowSavesItsSizeAndTheOtherSettingsComeBack()
         {
             using (Driver app = new Driver())
             {
