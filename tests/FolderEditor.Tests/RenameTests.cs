@@ -6,18 +6,10 @@ namespace FolderEditor.Tests
 {
     public class RenameTests
     {
-        /// <summary>Answers the next ResultForm: unchecks these items, then presses OK.</summary>
-        static void PressOk(Driver app, params int[] unchecked_)
+        /// <summary>Answers the next ResultForm with OK.</summary>
+        static void PressOk(Driver app)
         {
-            app.OnDialog(dialog =>
-            {
-                CheckedListBox list = Driver.Find<CheckedListBox>(dialog, "lstResult");
-                foreach (int index in unchecked_)
-                {
-                    list.SetItemChecked(index, false);
-                }
-                Driver.Click(Driver.Find(dialog, "btnOK"));
-            });
+            app.OnDialog(dialog => Driver.Click(Driver.Find(dialog, "btnOK")));
         }
 
         [Fact]
