@@ -596,21 +596,10 @@ namespace FolderEditor
             }
 
             RegexHighlighter hi = new RegexHighlighter();
-            // Without the regex option the word is escaped. The
-            // whole-word form uses lookarounds, so "ab" does not match inside "xaby".
-            if (!sro.bRegex)
-            {
-                word = Regex.Escape(word);
-            }
-            if (sro.bWord)
-            {
-                // As in searchReplaceImpl, the word is wrapped in (?:...), so a pattern with "|"
-                // applies the lookarounds to all its alternatives.
-                word = @"(?<!\w)(?:" + word + @")(?!\w)";
-            }
             RegexOptions options = RegexOptions.Multiline | RegexOptions.Compiled | (sro.bCapital ? RegexOptions.None : RegexOptions.IgnoreCase);
 
-            hi.SetKeywords(new Regex(word, options), CharClass.Keyword);
+            // 検索と同じ正規表現で強調する
+            hi.SetKeywords(new Regex(searchPattern(word, sro), options), CharClass.Keyword);
 
             // Forbidden name characters are added to the same highlighter, so they stay marked
             // while a search is highlighted.
@@ -742,20 +731,8 @@ namespace FolderEditor
             }
 
             // 検索と同じく、大文字小文字と単語のみの指定に従う
-            String search = sro.fromSearch;
-            String toReplace = sro.toReplace;
-            //正規表現ではない場合は、Escape を掛け、置換文字列の $ もそのまま置く
-            if (!sro.bRegex)
-            {
-                search = Regex.Escape(search);
-                toReplace = toReplace.Replace("$", "$$");
-            }
-            if (sro.bWord)
-            {
-                search = @"(?<!\w)(?:" + search + @")(?!\w)";
-            }
-            Regex regex = new Regex(search, ro);
-            String replaced = regex.Replace(strAll, toReplace);
+            Regex regex = new Regex(searchPattern(sro.fromSearch, sro), ro);
+            String replaced = regex.Replace(strAll, replacementText(sro));
             // 選択範囲の置換
             if (sro.bSelectedOnly)
             {
@@ -774,21 +751,38 @@ namespace FolderEditor
         }   //end of replaceAll
 
 
+        /// <summary>
+        /// 検索、置換、強調に使う正規表現。正規表現ではない場合は Escape を掛ける。単語のみのときは
+        /// (?:...) で囲んで前後を先読み、後読みで調べるので、"ab" は "xaby" の中では見つからず、
+        /// "|" を含む正規表現ではすべての選択肢に掛かる。
+        /// </summary>
+        private static string searchPattern(string word, SearchReplaceOptions sro)
+        {
+            if (!sro.bRegex)
+            {
+                word = Regex.Escape(word);
+            }
+            if (sro.bWord)
+            {
+                word = @"(?<!\w)(?:" + word + @")(?!\w)";
+            }
+            return word;
+        }
+
+        /// <summary>
+        /// Regex.Replace に渡す置換文字列。正規表現ではない場合は、$ もそのまま置く。
+        /// </summary>
+        private static string replacementText(SearchReplaceOptions sro)
+        {
+            return sro.bRegex ? sro.toReplace : sro.toReplace.Replace("$", "$$");
+        }
+
         private SearchResult searchReplaceImpl(SearchReplaceOptions sro, int begin, RegexOptions ro, bool bReplace)
         {
             SearchResult nextRes;
             Document doc = this.txtFiles.Document;
 
-            String search = sro.fromSearch;
-            //正規表現ではない場合は、Escape を掛ける
-            if (!sro.bRegex)
-            {
-                search = Regex.Escape(search);
-            }
-            if (sro.bWord)
-            {
-                search = @"(?<!\w)(?:" + search + @")(?!\w)";
-            }
+            String search = searchPattern(sro.fromSearch, sro);
 
             if (bReplace)
             {
@@ -800,9 +794,8 @@ namespace FolderEditor
                 }
 
                 // The regex is applied again only to the matched text, so that group references in
-                // toReplace are expanded the same way as in Regex.Replace. Without the regex option,
-                // toReplace is put as it is, $ included, as replaceAll does.
-                string replaced = regex.Replace(doc.Text.Substring(nextRes.Begin, nextRes.End - nextRes.Begin), sro.bRegex ? sro.toReplace : sro.toReplace.Replace("$", "$$"));
+                // toReplace are expanded the same way as in Regex.Replace.
+                string replaced = regex.Replace(doc.Text.Substring(nextRes.Begin, nextRes.End - nextRes.Begin), replacementText(sro));
 
                 //置換処理
                 txtFiles.SetSelection(nextRes.Begin, nextRes.End);
