@@ -254,9 +254,6 @@ namespace FolderEditor
                 }
                 redoRenameHistory.Add(curHistory);
                 RedoRenameStripButton.Enabled = true;
-                // The state goes back to normal mode here; the undo and redo buttons also reset it
-                // when their dialog closes without renaming.
-                renameWorkState = RenameWork.nothing;
             }
             else if (renameWorkState == RenameWork.redoing)
             {
@@ -268,7 +265,6 @@ namespace FolderEditor
                 }
                 undoRenameHistory.Add(curHistory);
                 UndoRenameStripButton.Enabled = true;
-                renameWorkState = RenameWork.nothing;
             }
             else if (curHistory.files.Count > 0)
             {
@@ -1005,8 +1001,8 @@ namespace FolderEditor
             //ファイル名を変更
             renameWorkState = RenameWork.undoing;
             {
-                // The state stays set to undoing while the dialog is open. If the dialog closes
-                // without renaming, it is reset here, so the next rename is a normal one.
+                // The state stays set to undoing while the dialog is open, and is reset here when
+                // it closes, renamed or not, so the next rename is a normal one.
                 ResultForm frmResults = new ResultForm(this, oldNames, newNames.ToArray());
                 frmResults.ShowDialog(this);
             }
